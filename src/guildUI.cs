@@ -11,7 +11,7 @@ public class guildUI : MonoBehaviour {
     }
 
     private void GameManager_OnChangeState(object sender, System.EventArgs e) {
-        if (GameManager.Instance.state == GameManager.State.countDowntoStart)
+        if (GameManager.Instance.state == GameManager.State.DowntoStart)
             Show();
         else
             Hide();

@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 /// they reference.
 /// </summary>
 [Preserve]
-public class AotStubs 
+public partial class AotStubs 
 {
 /// <summary> Warning stub for method UnityEngine.Networking.PlayerConnection.PlayerConnection.op_Equality(UnityEngine.Object, UnityEngine.Object) </summary>
 [Preserve]
