@@ -139,6 +139,7 @@ namespace UnityEngine
             var source = original is GameObject g ? g : ((Component)(Object)original).gameObject;
             var map = new Dictionary<Object, Object>(ReferenceEqualityComparer.Instance);
             var copy = CloneTree(source, map);
+            copy.name = source.name + "(Clone)";
             foreach (var pair in map.Where(p => p.Key is Component).ToList())
                 CopyFields(pair.Key, pair.Value, map);
             copy.transform.SetParent(parent);

@@ -68,7 +68,7 @@ namespace UnityEngine
     public static class Random
     {
         // A fixed seed, so that a session typed into the host can be replayed with the same orders.
-        private static readonly System.Random generator = new System.Random(7);
+        private static readonly System.Random generator = new System.Random(1);
         public static int Range(int minInclusive, int maxExclusive) => maxExclusive <= minInclusive ? minInclusive : generator.Next(minInclusive, maxExclusive);
     }
 
@@ -187,7 +187,9 @@ namespace UnityEngine
         public void SetBool(string name, bool value) => bools[name] = value;
         public bool GetBool(string name) => bools.TryGetValue(name, out var v) && v;
         public void Play(string stateName) => state = stateName;
-        public override string ToString() => $"trigger {firedTriggers.LastOrDefault()} ({firedTriggers.Count}), " + string.Join(", ", bools.Select(b => b.Key + "=" + b.Value)) + (state is null ? "" : ", state " + state);
+        public override string ToString() => string.Join(", ", new[] {
+            firedTriggers.Count == 0 ? null : $"trigger {firedTriggers.Last()} x{firedTriggers.Count}", state is null ? null : "state " + state }
+            .Concat(bools.Select(b => b.Key + "=" + b.Value)).Where(s => s != null));
     }
 
     /// <summary>In place of the sound device: a source keeps whether it plays and its volume, and
