@@ -13,9 +13,11 @@ public class DeliveryUI : MonoBehaviour {
     }
 
     private void OderManager_OnRecipeFailed(object sender, System.EventArgs e) {
+        Show_DeliveryFail();
     }
 
     private void OderManager_OnRecipeSuccess(object sender, System.EventArgs e) {
+        Show_DeliverySuccess();
     }
 
     private void Update() {
