@@ -80,6 +80,7 @@ public class stoveCounter : baseCounter
                     // Burnt output has no further stage here, so the stove stops.
                     status = Status.Idle;
                     warningUi.Hide();
+                    sounds.Pause();
 
 
                 }
