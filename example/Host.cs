@@ -26,6 +26,8 @@ public static class Host
         }
         quit = false;
         Time.timeScale = 1f;
+        // The same orders at every launch, so that a session can be replayed.
+        UnityEngine.Random.InitState(1);
         SceneManager.LoadScene((int)Loader.Scene.TitleScene);
         // The first frame loads the title, the second starts it, so that its buttons answer.
         Engine.RunFrame();

@@ -67,8 +67,8 @@ namespace UnityEngine
 
     public static class Random
     {
-        // A fixed seed, so that a session typed into the host can be replayed with the same orders.
-        private static readonly System.Random generator = new System.Random(1);
+        private static System.Random generator = new System.Random();
+        public static void InitState(int seed) => generator = new System.Random(seed);
         public static int Range(int minInclusive, int maxExclusive) => maxExclusive <= minInclusive ? minInclusive : generator.Next(minInclusive, maxExclusive);
     }
 
