@@ -61,7 +61,7 @@ namespace UnityEngine
                 loading = true;
                 SceneManager.RaiseLoaded(SceneManager.activeScene);
                 loading = false;
-                foreach (var root in objects.ToList()) if (root.activeInHierarchy) Awaken(root);
+                foreach (var o in objects.ToList()) if (o.activeInHierarchy) Awaken(o);
             }
         }
 

@@ -49,10 +49,7 @@ namespace UnityEngine.InputSystem
 
         internal InputAction(string name, InputActionMap map) { this.name = name; actionMap = map; }
 
-        public struct CallbackContext
-        {
-            public InputAction action { get; internal set; }
-        }
+        public struct CallbackContext { }
 
         public void AddBinding(string path) => bindingList.Add(new InputBinding { path = path });
 
@@ -90,7 +87,7 @@ namespace UnityEngine.InputSystem
             return (TValue)(object)value;
         }
 
-        internal void Perform() => performed?.Invoke(new CallbackContext { action = this });
+        internal void Perform() => performed?.Invoke(new CallbackContext());
     }
 
     public static class InputActionRebindingExtensions

@@ -133,7 +133,7 @@ namespace UnityEngine
         private Transform m_Parent;
         internal readonly List<Transform> children = new List<Transform>();
 
-        public Transform parent { get => m_Parent; set => SetParent(value); }
+        public Transform parent => m_Parent;
         public Vector3 localPosition { get => m_LocalPosition; set => m_LocalPosition = value; }
         public Vector3 position
         {

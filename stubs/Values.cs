@@ -107,7 +107,6 @@ namespace UnityEngine
         public static string GetString(string key, string defaultValue = "") => Prefs.strings.TryGetValue(key, out var v) ? v : defaultValue;
         public static void SetInt(string key, int value) { Prefs.ints[key] = value; Save(); }
         public static void SetString(string key, string value) { Prefs.strings[key] = value; Save(); }
-        public static void DeleteAll() { data = new Data(); Save(); }
 
         public static void Save()
         {
@@ -182,7 +181,7 @@ namespace UnityEngine
         public readonly List<string> firedTriggers = new List<string>();
         private readonly Dictionary<string, bool> bools = new Dictionary<string, bool>();
         public AnimatorUpdateMode updateMode;
-        public string state { get; private set; }
+        private string state;
         public void SetTrigger(string name) => firedTriggers.Add(name);
         public void SetBool(string name, bool value) => bools[name] = value;
         public bool GetBool(string name) => bools.TryGetValue(name, out var v) && v;
