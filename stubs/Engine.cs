@@ -36,18 +36,18 @@ namespace UnityEngine
             if (Time.timeScale > 0)
                 foreach (var b in behaviours.ToList()) if (b.started && Ready(b)) Call(b, "FixedUpdate");
             foreach (var b in behaviours.ToList()) if (b.started && Ready(b)) Call(b, "Update");
-            foreach (var i in invokes.Where(i => i.due <= Time.time + 1e-4f).ToList())
+            foreach (var i in invokes.Where(i => Due(i.due)).ToList())
             {
                 invokes.Remove(i);
                 if (!i.owner.destroyed) Call(i.owner, i.method);
             }
-            foreach (var r in routines.Where(r => r.due <= Time.time + 1e-4f && r.frame < frameCount).ToList())
+            foreach (var r in routines.Where(r => Due(r.due) && r.frame < frameCount).ToList())
             {
                 routines.Remove(r);
                 if (!r.owner.destroyed) Step(r.owner, r.routine);
             }
             render?.Invoke();
-            foreach (var d in destroys.Where(d => d.due <= Time.time + 1e-4f).ToList())
+            foreach (var d in destroys.Where(d => Due(d.due)).ToList())
             {
                 destroys.Remove(d);
                 DestroyNow(d.target);
@@ -64,6 +64,9 @@ namespace UnityEngine
                 foreach (var o in objects.ToList()) if (o.activeInHierarchy) Awaken(o);
             }
         }
+
+        /// <summary>Time adds up 0.02 s at a time, so a due time is met within a small margin.</summary>
+        private static bool Due(float due) => due <= Time.time + 1e-4f;
 
         private static bool Ready(MonoBehaviour b) => !b.destroyed && b.awoken && b.enabled && b.gameObject.activeInHierarchy;
 
