@@ -23,8 +23,8 @@ public class GameClockUI : MonoBehaviour {
     }
     public void updateUI(float num) {
         Show();
-        // Assumes a 20 second round: 10 seconds left fills half the ring.
-        fillImage.fillAmount = num / 20f;
+        // GameManager plays a 200 second round: 100 seconds left fills half the ring.
+        fillImage.fillAmount = num / 200f;
         numTxt.text = Mathf.CeilToInt(num).ToString();
         // At zero the text is forced to 0 and the clock is hidden.
         if (fillImage.fillAmount == 0) {

@@ -47,7 +47,9 @@ public class JobTests : GameTest
         Assert.True(player.Instance.transform.position.x > 1f);
         Assert.InRange(GameManager.Instance.GetCountDownTimer(), 189f, 191f);
         Assert.Equal(Mathf.CeilToInt(GameManager.Instance.GetCountDownTimer()).ToString(), Find<TextMeshProUGUI>("GameClockUI/uiParent/numTxt").text);
-        Run("wait 190");
+        Run("wait 90");
+        Assert.Equal(GameManager.Instance.GetCountDownTimer() / 200f, Find<Image>("GameClockUI/uiParent/fillImage").fillAmount, 3);
+        Run("wait 100");
         Assert.True(GameManager.Instance.isGameOver());
         Assert.Equal("0", Find<TextMeshProUGUI>("GameOverUI/Image/textNumber").text);
         Run("click returnBtn", "wait 0.1");
