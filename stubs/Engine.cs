@@ -55,7 +55,7 @@ namespace UnityEngine
             if (sceneToLoad is int index)
             {
                 sceneToLoad = null;
-                foreach (var root in objects.Where(o => o.transform.parent is null).ToList()) DestroyNow(root);
+                foreach (var root in SceneManager.activeScene.GetRootGameObjects()) DestroyNow(root);
                 invokes.Clear(); routines.Clear(); destroys.Clear();
                 SceneManager.activeScene = new Scene { buildIndex = index };
                 loading = true;
