@@ -95,7 +95,7 @@ public class kitchenobjholder : MonoBehaviour
     }
     public void clearstuff()
     {
-        Destroy(GetComponent<kitchenobj>(),0.1f);
+        Destroy(kitchenObj.gameObject,0.1f);
         ClearCounter();
     }
     /// <summary>
