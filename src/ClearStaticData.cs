@@ -2,10 +2,11 @@ using UnityEngine;
 
 public class ClearStaticData : MonoBehaviour
 {
-    private void Start()
+    private void Awake()
     {
-        // Static events outlive a scene, so their subscribers are dropped on Start to keep
-        // handlers from destroyed objects from being called after a reload.
+        // Static events outlive a scene, so their subscribers are dropped on Awake, before any
+        // Start subscribes, to keep handlers from destroyed objects from being called after a
+        // reload.
         kitchenobjholder.ClearStaticData();
         trashCounter.ClearStaticData();
         cuttingCounter.ClearStaticData();
