@@ -66,6 +66,7 @@ public class cuttingCounter : baseCounter
                         if (platesKitchenObjPlayer.AddKichenObjOnPlate(GetkitchenobjSO()))
                         {
                             //摧毁桌上食材
+                            progressBarUI.hide();
                             DestroyKitchobj();
                         }
                     }
@@ -79,7 +80,9 @@ public class cuttingCounter : baseCounter
         {
             if (Ishavekitchenobj())
             {
-                // The bar is hidden before the item leaves, since the next item sets it up again.
+                // The bar is hidden before the item leaves, and a show still pending from placing it
+                // is dropped, since the next item sets it up again.
+                CancelInvoke("showProgressBarUI");
                 progressBarUI.hide();
                 TransferObjFromSourceCounter(this, player);
             }

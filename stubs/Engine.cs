@@ -121,6 +121,8 @@ namespace UnityEngine
 
         internal static void Invoke(MonoBehaviour owner, string method, float time) => invokes.Add((Time.time + time, owner, method));
 
+        internal static void CancelInvoke(MonoBehaviour owner, string method) => invokes.RemoveAll(i => i.owner == owner && i.method == method);
+
         internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
         {
             Step(owner, routine);

@@ -120,6 +120,7 @@ namespace UnityEngine
         internal bool awoken, started;
         public Coroutine StartCoroutine(IEnumerator routine) => Engine.StartCoroutine(this, routine);
         public void Invoke(string methodName, float time) => Engine.Invoke(this, methodName, time);
+        public void CancelInvoke(string methodName) => Engine.CancelInvoke(this, methodName);
         public static void print(object message) => Debug.Log(message);
     }
 

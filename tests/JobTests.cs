@@ -161,7 +161,7 @@ public class JobTests : GameTest
         Assert.Equal(1 / 3f, bar.fillAmount, 3);
         Assert.Equal(1, Count(Output(), "sound: chop"));
 
-        Run("press e");
+        Run("press e", "wait 0.6");
         Assert.False(Find("cuttingCounter/progressBarUI").activeSelf);
         Run("press e", "wait 0.6");
         Assert.True(Find("cuttingCounter/progressBarUI").activeSelf);
