@@ -27,6 +27,7 @@ public class NewBehaviourScript : MonoBehaviour {
             textDot.text = ".....";
             yield return new WaitForSeconds(0.4f);
             textDot.text = "......";
+            yield return new WaitForSeconds(0.4f);
         }
     }
 }

@@ -98,6 +98,7 @@ public class stoveCounter : baseCounter
             Debug.LogWarning("没有对应的食材了。。。。");
             status = Status.Idle;
             warningUi.Hide();
+            sounds.Pause();
         }
         else
         {
