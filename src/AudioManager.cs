@@ -21,7 +21,7 @@ public class AudioManager : MonoBehaviour
         OderManager.Instance.OnRecipeFailed += OderManager_OnRecipeFailed;  
         OderManager.Instance.OnRecipeSuccess += OderManager_OnRecipeSuccess;
         kitchenobjholder.OnDrop += Kitchenobjholder_OnDrop;
-        kitchenobjholder.OnPickup += Kitchenobjholder_OnPickup; ;
+        kitchenobjholder.OnPickup += Kitchenobjholder_OnPickup;
         cuttingCounter.OnCutting += CuttingCounter_OnCutting;
         trashCounter.OnTrash += TrashCounter_OnTrash;
     }

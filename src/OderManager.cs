@@ -62,7 +62,7 @@ public class OderManager : MonoBehaviour
     }
     private void CreateNewRecipe()
     {
-        MonoBehaviour.print("dddddd");
+        print("dddddd");
         curOrderAmount++;
         // Random choice allows the same recipe to appear more than once in the list.
         int randomNum = UnityEngine.Random.Range(0, Menu.recipeSOList.Count);

@@ -10,7 +10,6 @@ public class TitleSceneUI : MonoBehaviour {
     [SerializeField] private Button QuitBtn;
 
     private void Start() {
-        var Style = GetComponent<Image>();
         startBtn.onClick.AddListener(() => {
             Loader.Load(Loader.Scene.GameScene);
         });

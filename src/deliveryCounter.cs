@@ -35,7 +35,7 @@ public class deliveryCounter : baseCounter
         // Every delivery counter hears the same order events, so only the one the player has
         // selected shows the result. Counters are matched by object name, so two with the same
         // name would both show it.
-        if (((Object)this.gameObject).name == ((Object)player.Instance.SelectCounter).name)
+        if (this.gameObject.name == player.Instance.SelectCounter.name)
         {
 
             // 显示成功
@@ -52,7 +52,7 @@ public class deliveryCounter : baseCounter
     }
     public void Show_DeliveryFail()
     {
-        if (((Object)this.gameObject).name == ((Object)player.Instance.SelectCounter).name)
+        if (this.gameObject.name == player.Instance.SelectCounter.name)
         {
             // 显示失败
             deliveryfail.gameObject.SetActive(true);

@@ -71,8 +71,7 @@ public class platesCounter : baseCounter
             timer = 0;
             return;
         }
-        GameObject gameObject = UnityEngine.Object.Instantiate(platesSO.prefab, getHolderPoint());
-        kitchenobj plate = gameObject.GetComponent<kitchenobj>();
+        kitchenobj plate = Instantiate(platesSO.prefab, getHolderPoint()).GetComponent<kitchenobj>();
         //摆放盘子位置
         plate.transform.localPosition = Vector3.zero + Vector3.up * 0.1f * kitchenobjs.Count;//实现盘子之间的差异
 

@@ -75,12 +75,12 @@ public class player : kitchenobjholder {
         Vector3 moveDir = gameInput.getMovedirection();
         // Moves the transform directly rather than through the rigidbody; at speed 7 and deltaTime
         // 0.02, one step moves 0.14 units.
-        transform.position += moveDir * UnityEngine.Time.deltaTime * speed;
-        iswalk = (moveDir != UnityEngine.Vector3.zero);
+        transform.position += moveDir * Time.deltaTime * speed;
+        iswalk = (moveDir != Vector3.zero);
         if (moveDir != Vector3.zero) {
             // Turns toward the move direction gradually; a factor of 20 times deltaTime closes
             // most of the gap within a few steps.
-            transform.forward = UnityEngine.Vector3.Slerp(transform.forward, moveDir, Time.deltaTime * 20f);
+            transform.forward = Vector3.Slerp(transform.forward, moveDir, Time.deltaTime * 20f);
         } else {
             // When idle, spin left over from collisions is cleared so the cook does not keep
             // turning.
@@ -90,7 +90,7 @@ public class player : kitchenobjholder {
     void handleinteract() {
         // Only objects on the counter layer within 2 units straight ahead can be selected;
         // anything else clears the selection.
-        if (UnityEngine.Physics.Raycast(transform.position, transform.forward, out RaycastHit hit, 2f, counterlayerMask)) {
+        if (Physics.Raycast(transform.position, transform.forward, out RaycastHit hit, 2f, counterlayerMask)) {
             if (hit.transform.TryGetComponent(out baseCounter curcounter)) {
                 //运用ClearCounter不应该使用clearcounter，而是要运用更上层的counter
                 SelectedCounter(curcounter);
