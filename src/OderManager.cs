@@ -17,7 +17,7 @@ public class OderManager : MonoBehaviour
     private int curOrderAmount;
     private int successOder = 0; 
     public static OderManager Instance { get; private set; }
-    private bool flag = false;
+    private bool isSpawnStarted = false;
     private void Awake()
     {
         Instance = this;
@@ -41,7 +41,7 @@ public class OderManager : MonoBehaviour
     /// </summary>
     void Update()
     {
-        if (curOrderAmount < maxOder && flag)
+        if (curOrderAmount < maxOder && isSpawnStarted)
         {
             isStartOder= true;
         }
@@ -78,11 +78,11 @@ public class OderManager : MonoBehaviour
     {
         RecipeSO recipeSO = null ;
         // The first matching order wins; only that one is removed when duplicates exist.
-        foreach (RecipeSO tem in recipeList)
+        foreach (RecipeSO recipe in recipeList)
         {
-            if (IsCorrect(tem,platesKitchenObj))
+            if (IsCorrect(recipe,platesKitchenObj))
             {
-                recipeSO = tem; break;
+                recipeSO = recipe; break;
             }
         }
         if (recipeSO != null)
@@ -130,7 +130,7 @@ public class OderManager : MonoBehaviour
     public void StartSpawnOder()
     {
         isStartOder = true;
-        flag = true;
+        isSpawnStarted = true;
     }
     public int GetSuccessOder() { return successOder; } 
 }

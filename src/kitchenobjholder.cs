@@ -106,9 +106,9 @@ public class kitchenobjholder : MonoBehaviour
         Destroy(kitchenObj.gameObject);
         this.kitchenObj = null;
     }
-    public void Createkitchenobj(GameObject kitchenobj)
+    public void Createkitchenobj(GameObject prefab)
     {
-        var target = Instantiate(kitchenobj, getHolderPoint()).GetComponent<kitchenobj>();
+        var target = Instantiate(prefab, getHolderPoint()).GetComponent<kitchenobj>();
         Setkitchenobj(target);
     }
 }

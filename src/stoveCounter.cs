@@ -127,9 +127,9 @@ public class stoveCounter : baseCounter
                     TransferObjFromSourceCounter(player, this);
                     sounds.Play();
                 }
-                else if (BurningrecipeSOList.TryGetRecipeSO(player.Getkitchenobj().GetKitchenobjectSO(), out FlyingRecipe flyingRecipe1))
+                else if (BurningrecipeSOList.TryGetRecipeSO(player.Getkitchenobj().GetKitchenobjectSO(), out FlyingRecipe burningRecipe))
                 {
-                    StartBurning(flyingRecipe1);
+                    StartBurning(burningRecipe);
                     TransferObjFromSourceCounter(player, this);
 
                 }
